@@ -33,7 +33,7 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
   public static pbr::MessageDescriptor Descriptor {
     // The index picks this type out of the file descriptor's message list by position, so it must
     // track that list's order.
-    get { return global::Bilibili.Community.Service.Dm.V1.DmReflection.Descriptor.MessageTypes[17]; }
+    get { return global::Bilibili.Community.Service.Dm.V1.MyReflection.Descriptor.MessageTypes[24]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -101,6 +101,12 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
   public const int InlinePlayerDanmakuSwitchFieldNumber = 18;
   private global::Bilibili.Community.Service.Dm.V1.InlinePlayerDanmakuSwitch inlinePlayerDanmakuSwitch_;
 
+  public const int SeniorModeSwitchFieldNumber = 19;
+  private global::Bilibili.Community.Service.Dm.V1.PlayerDanmakuSeniorModeSwitch seniorModeSwitch_;
+
+  public const int AiRecommendedLevelV2FieldNumber = 20;
+  private global::Bilibili.Community.Service.Dm.V1.PlayerDanmakuAiRecommendedLevelV2 aiRecommendedLevelV2_;
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "3.12.3")]
   public DmPlayerConfigReq() {
@@ -129,6 +135,8 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
     speed_ = other.speed_ != null ? other.speed_.Clone() : null;
     enableblocklist_ = other.enableblocklist_ != null ? other.enableblocklist_.Clone() : null;
     inlinePlayerDanmakuSwitch_ = other.inlinePlayerDanmakuSwitch_ != null ? other.inlinePlayerDanmakuSwitch_.Clone() : null;
+    seniorModeSwitch_ = other.seniorModeSwitch_ != null ? other.seniorModeSwitch_.Clone() : null;
+    aiRecommendedLevelV2_ = other.aiRecommendedLevelV2_ != null ? other.aiRecommendedLevelV2_.Clone() : null;
     // Unknown fields are copied too, so the clone encodes to the same bytes as the source.
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
@@ -309,6 +317,24 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", "3.12.3")]
+  public global::Bilibili.Community.Service.Dm.V1.PlayerDanmakuSeniorModeSwitch SeniorModeSwitch {
+    get { return seniorModeSwitch_; }
+    set {
+      seniorModeSwitch_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "3.12.3")]
+  public global::Bilibili.Community.Service.Dm.V1.PlayerDanmakuAiRecommendedLevelV2 AiRecommendedLevelV2 {
+    get { return aiRecommendedLevelV2_; }
+    set {
+      aiRecommendedLevelV2_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", "3.12.3")]
   public override bool Equals(object other) {
     // Any object that is not a DmPlayerConfigReq becomes null through the as cast and compares
     // unequal.
@@ -342,6 +368,8 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
     if (!object.Equals(Speed, other.Speed)) return false;
     if (!object.Equals(Enableblocklist, other.Enableblocklist)) return false;
     if (!object.Equals(InlinePlayerDanmakuSwitch, other.InlinePlayerDanmakuSwitch)) return false;
+    if (!object.Equals(SeniorModeSwitch, other.SeniorModeSwitch)) return false;
+    if (!object.Equals(AiRecommendedLevelV2, other.AiRecommendedLevelV2)) return false;
     // Unknown fields take part in equality. Two messages with the same known fields but different
     // unrecognized data are not equal.
     return Equals(_unknownFields, other._unknownFields);
@@ -371,6 +399,8 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
     if (speed_ != null) hash ^= Speed.GetHashCode();
     if (enableblocklist_ != null) hash ^= Enableblocklist.GetHashCode();
     if (inlinePlayerDanmakuSwitch_ != null) hash ^= InlinePlayerDanmakuSwitch.GetHashCode();
+    if (seniorModeSwitch_ != null) hash ^= SeniorModeSwitch.GetHashCode();
+    if (aiRecommendedLevelV2_ != null) hash ^= AiRecommendedLevelV2.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -461,8 +491,8 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
     }
     if (speed_ != null) {
       // Field 16 needs a two-byte tag. (16 << 3) | 2 = 130 is at least 128, so as a varint it
-      // becomes 0x82 0x01, written here as 130, 1. Fields 17 and 18 follow the same rule and give
-      // 138, 1 and 146, 1.
+      // becomes 0x82 0x01, written here as 130, 1. Fields 17 to 20 follow the same rule and give
+      // 138, 1, 146, 1, 154, 1 and 162, 1.
       output.WriteRawTag(130, 1);
       output.WriteMessage(Speed);
     }
@@ -473,6 +503,14 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
     if (inlinePlayerDanmakuSwitch_ != null) {
       output.WriteRawTag(146, 1);
       output.WriteMessage(InlinePlayerDanmakuSwitch);
+    }
+    if (seniorModeSwitch_ != null) {
+      output.WriteRawTag(154, 1);
+      output.WriteMessage(SeniorModeSwitch);
+    }
+    if (aiRecommendedLevelV2_ != null) {
+      output.WriteRawTag(162, 1);
+      output.WriteMessage(AiRecommendedLevelV2);
     }
     if (_unknownFields != null) {
       _unknownFields.WriteTo(ref output);
@@ -533,7 +571,7 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(Domain);
     }
     if (speed_ != null) {
-      // The 2 counts the two tag bytes of fields 16 to 18 and must agree with the tags written in
+      // The 2 counts the two tag bytes of fields 16 to 20 and must agree with the tags written in
       // InternalWriteTo. Fields 1 to 15 cost one tag byte. For example, a Speed body of 3 bytes
       // adds 2 tag bytes + 1 length byte + 3 = 6.
       size += 2 + pb::CodedOutputStream.ComputeMessageSize(Speed);
@@ -543,6 +581,12 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
     }
     if (inlinePlayerDanmakuSwitch_ != null) {
       size += 2 + pb::CodedOutputStream.ComputeMessageSize(InlinePlayerDanmakuSwitch);
+    }
+    if (seniorModeSwitch_ != null) {
+      size += 2 + pb::CodedOutputStream.ComputeMessageSize(SeniorModeSwitch);
+    }
+    if (aiRecommendedLevelV2_ != null) {
+      size += 2 + pb::CodedOutputStream.ComputeMessageSize(AiRecommendedLevelV2);
     }
     if (_unknownFields != null) {
       size += _unknownFields.CalculateSize();
@@ -664,6 +708,18 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
         InlinePlayerDanmakuSwitch = new global::Bilibili.Community.Service.Dm.V1.InlinePlayerDanmakuSwitch();
       }
       InlinePlayerDanmakuSwitch.MergeFrom(other.InlinePlayerDanmakuSwitch);
+    }
+    if (other.seniorModeSwitch_ != null) {
+      if (seniorModeSwitch_ == null) {
+        SeniorModeSwitch = new global::Bilibili.Community.Service.Dm.V1.PlayerDanmakuSeniorModeSwitch();
+      }
+      SeniorModeSwitch.MergeFrom(other.SeniorModeSwitch);
+    }
+    if (other.aiRecommendedLevelV2_ != null) {
+      if (aiRecommendedLevelV2_ == null) {
+        AiRecommendedLevelV2 = new global::Bilibili.Community.Service.Dm.V1.PlayerDanmakuAiRecommendedLevelV2();
+      }
+      AiRecommendedLevelV2.MergeFrom(other.AiRecommendedLevelV2);
     }
     // Unknown fields from the source are added to this message's set, creating it if it was null.
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -796,7 +852,7 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
           break;
         }
         // ReadTag returns the decoded varint, so the two wire bytes 130, 1 arrive here as the
-        // single value 130. The same holds for 138 and 146 below.
+        // single value 130. The same holds for 138, 146, 154 and 162 below.
         case 130: {
           if (speed_ == null) {
             Speed = new global::Bilibili.Community.Service.Dm.V1.PlayerDanmakuSpeed();
@@ -816,6 +872,20 @@ public sealed class DmPlayerConfigReq : pb::IMessage<DmPlayerConfigReq>, pb::IBu
             InlinePlayerDanmakuSwitch = new global::Bilibili.Community.Service.Dm.V1.InlinePlayerDanmakuSwitch();
           }
           input.ReadMessage(InlinePlayerDanmakuSwitch);
+          break;
+        }
+        case 154: {
+          if (seniorModeSwitch_ == null) {
+            SeniorModeSwitch = new global::Bilibili.Community.Service.Dm.V1.PlayerDanmakuSeniorModeSwitch();
+          }
+          input.ReadMessage(SeniorModeSwitch);
+          break;
+        }
+        case 162: {
+          if (aiRecommendedLevelV2_ == null) {
+            AiRecommendedLevelV2 = new global::Bilibili.Community.Service.Dm.V1.PlayerDanmakuAiRecommendedLevelV2();
+          }
+          input.ReadMessage(AiRecommendedLevelV2);
           break;
         }
       }
