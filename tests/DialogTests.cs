@@ -2,10 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Input;
 using Avalonia;
 using Avalonia.Controls;
@@ -130,36 +128,20 @@ public class DialogTests
     }
 
     /// <summary>
-    /// Serves the package at /package.zip on a free local port; any other path answers 404.
+    /// Serves the package at /package.zip; any other path answers 404.
     /// </summary>
-    static (HttpListener Listener, string Url) Serve(byte[] package)
+    static (HttpListener Listener, Uri Url) Serve(byte[] package) => LocalHttp.Serve(async context =>
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        var listener = new HttpListener();
-        listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-        listener.Start();
-        Task.Run(async () =>
+        if (context.Request.Url.AbsolutePath == "/package.zip")
         {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context = await listener.GetContextAsync();
-                if (context.Request.Url.AbsolutePath == "/package.zip")
-                {
-                    context.Response.ContentLength64 = package.Length;
-                    await context.Response.OutputStream.WriteAsync(package);
-                }
-                else
-                {
-                    context.Response.StatusCode = 404;
-                }
-                context.Response.Close();
-            }
-        });
-        return (listener, $"http://127.0.0.1:{port}/");
-    }
+            context.Response.ContentLength64 = package.Length;
+            await context.Response.OutputStream.WriteAsync(package);
+        }
+        else
+        {
+            context.Response.StatusCode = 404;
+        }
+    });
 
     [AvaloniaFact]
     public void UpgradingDownloadsThePackageThenRestartOpensIt()

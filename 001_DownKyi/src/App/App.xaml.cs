@@ -1,0 +1,6 @@
+namespace App {
+    using System.Windows;
+
+    public partial class ShellApp : Application {
+    }
+}

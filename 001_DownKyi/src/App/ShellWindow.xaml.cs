@@ -1,0 +1,23 @@
+namespace App {
+    using System.Windows;
+    using Core;
+    using Pages;
+
+    /// <summary>
+    /// The shell: registers the pages that MainPage opens, then shows MainPage and loads the user.
+    /// </summary>
+    public partial class ShellWindow : Window {
+        public ShellWindow() {
+            this.InitializeComponent();
+            var shellContext = new ShellContext { zz = this.PageFrame };
+            shellContext.zt[Localizer.eb(1760851905)] = new LogoutHandler();
+            shellContext.zt[Localizer.eb(1760850054)] = new PurchasePage();
+            shellContext.zt[Localizer.eb(1760850071)] = new ItemPage();
+            shellContext.zt[Localizer.eb(1760850082)] = new SectionNavigator();
+            shellContext.zt[Localizer.eb(1760850096)] = new ProfileNavigator();
+            var mainPage = new MainPage(shellContext);
+            shellContext.zz.Content = mainPage;
+            mainPage.ShowLoadingState();
+        }
+    }
+}
