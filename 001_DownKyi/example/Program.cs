@@ -40,7 +40,7 @@ public class App : Application
 
         var parameters = new DialogParameters();
         string name;
-        switch (args.Length == 2 ? args[0] : null)
+        switch (args[0])
         {
             case "new-version":
                 name = nameof(NewVersionAvailableDialog);
@@ -52,15 +52,11 @@ public class App : Application
                 parameters.Add("Title", "已下载");
                 parameters.Add("Message", args[1]);
                 break;
-            case "upgrading":
+            default:
                 name = nameof(ViewUpgradingDialog);
                 parameters.Add("Title", "正在升级");
                 parameters.Add("Url", args[1]);
                 break;
-            default:
-                Console.Error.WriteLine("usage: DialogsExample new-version <notes.md> | already-downloaded <message> | upgrading <url>");
-                desktop.Shutdown(2);
-                return;
         }
 
         var owner = new Window { Title = "DialogsExample", Width = 800, Height = 600 };
@@ -74,7 +70,15 @@ public class App : Application
     }
 
     [STAThread]
-    public static int Main(string[] args) => AppBuilder.Configure<App>()
-        .UsePlatformDetect()
-        .StartWithClassicDesktopLifetime(args, ShutdownMode.OnExplicitShutdown);
+    public static int Main(string[] args)
+    {
+        if (args.Length != 2 || args[0] is not ("new-version" or "already-downloaded" or "upgrading"))
+        {
+            Console.Error.WriteLine("usage: DialogsExample new-version <notes.md> | already-downloaded <message> | upgrading <url>");
+            return 2;
+        }
+        return AppBuilder.Configure<App>()
+            .UsePlatformDetect()
+            .StartWithClassicDesktopLifetime(args, ShutdownMode.OnExplicitShutdown);
+    }
 }
