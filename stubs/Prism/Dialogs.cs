@@ -93,12 +93,7 @@ namespace Prism.Services.Dialogs
         event EventHandler<WindowClosingEventArgs> Closing;
     }
 
-    public interface IDialogService
-    {
-        void ShowDialog(Window owner, string name, IDialogParameters parameters, Action<IDialogResult> callback);
-    }
-
-    public class DialogService : IDialogService
+    public class DialogService
     {
         private readonly Func<IDialogWindow> _createWindow;
         private readonly Dictionary<string, (Type View, Type ViewModel)> _dialogs = new();

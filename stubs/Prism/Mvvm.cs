@@ -51,8 +51,6 @@ namespace Prism.Mvvm
             });
         }
 
-        public static bool GetAutoWireViewModel(Control view) => view.GetValue(AutoWireViewModelProperty);
-
         public static void SetAutoWireViewModel(Control view, bool value) => view.SetValue(AutoWireViewModelProperty, value);
     }
 }
