@@ -112,7 +112,7 @@ public class DialogTests
     public void MarkdownBecomesFormattedInlines()
     {
         var inlines = (InlineCollection)new MarkdownToInlinesConverter().Convert(
-            "# 新版本\n\nA **bold** and *italic* [link](https://x.test) line\nnext\n\n- one\n- two `code`",
+            "# 新版本\n\nA **bold** and *italic* [link](https://x.test) line\nnext\n\n- one\n- two `code`\n\n1. a &amp; b\n2. c",
             typeof(InlineCollection), null, null);
 
         static string Flatten(Inline inline) => inline switch
@@ -123,7 +123,7 @@ public class DialogTests
             LineBreak => "|",
             _ => "?"
         };
-        Assert.Equal("<b>新版本</b>|A <b>bold</b> and <i>italic</i> link line|next|• one|• two code|",
+        Assert.Equal("<b>新版本</b>|A <b>bold</b> and <i>italic</i> link line|next|• one|• two code|1. a & b|2. c|",
             string.Concat(inlines.Select(Flatten)));
     }
 

@@ -8,7 +8,8 @@ namespace Core {
 
     /// <summary>
     /// Fetches a session's user data from its user-data server. The calls block, so they belong on
-    /// a loader thread; a refused session or an unreachable server throws HttpRequestException.
+    /// a loader thread; a refused session or an unreachable server throws HttpRequestException, a
+    /// server that does not answer within the client's timeout TaskCanceledException.
     /// </summary>
     public sealed class UserDataClient {
         static readonly HttpClient Http = new HttpClient();

@@ -1,4 +1,5 @@
 namespace Core {
+    using System;
     using System.Net.Http;
     using System.Threading.Tasks;
     using System.Windows.Controls;
@@ -23,7 +24,7 @@ namespace Core {
             try {
                 MyInfoData myInfo = await Task.Run(() => new UserDataClient(this.session).GetMyInfo());
                 this.nameText.Text = myInfo.Name;
-            } catch (HttpRequestException e) {
+            } catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException) {
                 this.nameText.Text = e.Message;
             }
         }

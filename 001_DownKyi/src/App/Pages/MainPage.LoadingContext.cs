@@ -1,6 +1,8 @@
 namespace App.Pages {
+    using System;
     using System.Globalization;
     using System.Net.Http;
+    using System.Threading.Tasks;
     using System.Windows;
     using System.Windows.Media;
     using Core;
@@ -10,7 +12,8 @@ namespace App.Pages {
             /// <summary>
             /// Runs on the loader thread: fetches the session's user data step by step and hands
             /// each step to the page through its dispatcher; the loaded grids show at the end. A
-            /// refused session or an unreachable server leaves the page loading and says why.
+            /// refused session, an unreachable server or one that does not answer in time leaves
+            /// the page loading and says why.
             /// </summary>
             public void adi() {
                 MainPage page = this.Page;
@@ -50,7 +53,7 @@ namespace App.Pages {
                         page.ContentGrid.Visibility = Visibility.Visible;
                         page.LoadingText.Visibility = Visibility.Visible;
                     });
-                } catch (HttpRequestException e) {
+                } catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException) {
                     page.Dispatcher.Invoke(() => page.DetailText.Text = e.Message);
                 }
             }

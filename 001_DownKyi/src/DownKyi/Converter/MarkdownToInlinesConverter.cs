@@ -10,7 +10,8 @@ namespace DownKyi.Converter;
 
 /// <summary>
 /// Turns markdown into the inlines of a TextBlock: headings and bold text bold, italic text
-/// italic, list items behind a bullet, links as their text, one line for each paragraph.
+/// italic, list items behind their number or a bullet, links as their text, entities as the
+/// characters they stand for, one line for each paragraph.
 /// </summary>
 public class MarkdownToInlinesConverter : IValueConverter
 {
@@ -51,7 +52,7 @@ public class MarkdownToInlinesConverter : IValueConverter
                 inlines.Add(new LineBreak());
                 break;
             case ListItemBlock item:
-                inlines.Add(new Run("• "));
+                inlines.Add(new Run(item.Parent is ListBlock { IsOrdered: true } list ? $"{item.Order}{list.OrderedDelimiter} " : "• "));
                 foreach (Block child in item)
                 {
                     AddBlock(inlines, child);
@@ -74,6 +75,9 @@ public class MarkdownToInlinesConverter : IValueConverter
             {
                 case LiteralInline literal:
                     inlines.Add(new Run(literal.Content.ToString()));
+                    break;
+                case HtmlEntityInline entity:
+                    inlines.Add(new Run(entity.Transcoded.ToString()));
                     break;
                 case CodeInline code:
                     inlines.Add(new Run(code.Content));
