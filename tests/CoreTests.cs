@@ -72,12 +72,12 @@ public class CoreTests
     [Fact]
     public void LogoutEndsTheSavedSession()
     {
-        Session saved = SessionStore.ej();
+        Session saved = SessionStore.GetSession();
         Assert.True(saved.Server.IsLoopback);
         Assert.False(string.IsNullOrEmpty(saved.Token));
 
         Login.Logout();
 
-        Assert.Null(SessionStore.ej());
+        Assert.Null(SessionStore.GetSession());
     }
 }

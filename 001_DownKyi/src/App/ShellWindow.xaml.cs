@@ -9,14 +9,14 @@ namespace App {
     public partial class ShellWindow : Window {
         public ShellWindow() {
             this.InitializeComponent();
-            var shellContext = new ShellContext { zz = this.PageFrame };
-            shellContext.zt[Localizer.eb(1760851905)] = new LogoutHandler();
-            shellContext.zt[Localizer.eb(1760850054)] = new PurchasePage();
-            shellContext.zt[Localizer.eb(1760850071)] = new ItemPage();
-            shellContext.zt[Localizer.eb(1760850082)] = new SectionNavigator();
-            shellContext.zt[Localizer.eb(1760850096)] = new ProfileNavigator();
+            var shellContext = new ShellContext { PageFrame = this.PageFrame };
+            shellContext.Pages[Localizer.eb(1760851905)] = new LogoutHandler();
+            shellContext.Pages[Localizer.eb(1760850054)] = new PurchasePage();
+            shellContext.Pages[Localizer.eb(1760850071)] = new ItemPage();
+            shellContext.Pages[Localizer.eb(1760850082)] = new SectionNavigator();
+            shellContext.Pages[Localizer.eb(1760850096)] = new ProfileNavigator();
             var mainPage = new MainPage(shellContext);
-            shellContext.zz.Content = mainPage;
+            shellContext.PageFrame.Content = mainPage;
             mainPage.ShowLoadingState();
         }
     }

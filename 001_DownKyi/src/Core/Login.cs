@@ -1,7 +1,7 @@
 namespace Core {
     public static class Login {
         /// <summary>
-        /// Ends the current session; SessionStore.ej() has none afterwards.
+        /// Ends the current session; SessionStore.GetSession() has none afterwards.
         /// </summary>
         public static void Logout() { SessionStore.End(); }
     }

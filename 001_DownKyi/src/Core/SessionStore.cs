@@ -14,7 +14,7 @@ namespace Core {
         /// <summary>
         /// The current session, or null once it has ended.
         /// </summary>
-        public static Session ej() { return current; }
+        public static Session GetSession() { return current; }
 
         internal static void End() { current = null; }
     }

@@ -1,9 +1,9 @@
 namespace Core {
     public interface IPurchaseHandler {
-        void jp(long userId);
+        void SetUserId(long userId);
     }
 
     public interface IItemHandler {
-        void ye(long userId);
+        void SetUserId(long userId);
     }
 }

@@ -20,7 +20,7 @@ namespace Core {
         /// <summary>
         /// Fills the view for its session; the fetch runs off the UI thread.
         /// </summary>
-        public async void aej() {
+        public async void Load() {
             try {
                 MyInfoData myInfo = await Task.Run(() => new UserDataClient(this.session).GetMyInfo());
                 this.nameText.Text = myInfo.Name;

@@ -10,12 +10,12 @@ namespace Core {
 
         public LogoutHandler() {
             this.Content = this.accountText;
-            this.Loaded += (sender, e) => this.accountText.Text = SessionStore.ej()?.Token;
+            this.Loaded += (sender, e) => this.accountText.Text = SessionStore.GetSession()?.Token;
         }
 
         /// <summary>
         /// Returns the page to its logged-out state.
         /// </summary>
-        public void aet() { this.accountText.Text = string.Empty; }
+        public void Reset() { this.accountText.Text = string.Empty; }
     }
 }

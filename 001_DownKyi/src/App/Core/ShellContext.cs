@@ -3,12 +3,12 @@ namespace Core {
     using System.Windows.Controls;
 
     /// <summary>
-    /// What the pages share: the frame that shows the current page (zz) and the pages it can show,
-    /// keyed by Localizer.eb of their id (zt).
+    /// What the pages share: the frame that shows the current page and the pages it can show, keyed
+    /// by Localizer.eb of their id.
     /// </summary>
     public sealed class ShellContext {
-        public Frame zz;
+        public Frame PageFrame;
 
-        public readonly Dictionary<string, object> zt = new Dictionary<string, object>();
+        public readonly Dictionary<string, object> Pages = new Dictionary<string, object>();
     }
 }

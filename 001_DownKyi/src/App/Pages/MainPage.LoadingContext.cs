@@ -15,10 +15,10 @@ namespace App.Pages {
             /// refused session, an unreachable server or one that does not answer in time leaves
             /// the page loading and says why.
             /// </summary>
-            public void adi() {
+            public void LoadUserData() {
                 MainPage page = this.Page;
                 try {
-                    var client = new UserDataClient(SessionStore.ej());
+                    var client = new UserDataClient(SessionStore.GetSession());
                     var data = new UserDataContext { Context = this, MyInfo = client.GetMyInfo(), Navigation = client.GetNav() };
                     page.Dispatcher.Invoke(() => {
                         page.userId = data.MyInfo.Mid;

@@ -13,14 +13,14 @@ namespace App.Pages {
 
         /// <summary>
         /// The shell context must be set before InitializeComponent, because click handlers and the
-        /// home view read it; the home view is hosted before aej runs on it.
+        /// home view read it; the home view is hosted before Load runs on it.
         /// </summary>
         public MainPage(ShellContext param0) {
             this.SetShellContext(param0);
             this.InitializeComponent();
-            HomeView homeView = new HomeView(SessionStore.ej());
+            HomeView homeView = new HomeView(SessionStore.GetSession());
             this.ContentHost.Content = homeView;
-            homeView.aej();
+            homeView.Load();
         }
 
         public ShellContext GetShellContext() { return this.shellContext; }
@@ -54,32 +54,32 @@ namespace App.Pages {
             // Runs on a background thread so the page stays responsive while user data is fetched;
             // IsBackground lets the process exit without waiting for it. Any UI updates from it
             // must be marshalled to the dispatcher.
-            new System.Threading.Thread(loadingContext.adi) { IsBackground = true }.Start();
+            new System.Threading.Thread(loadingContext.LoadUserData) { IsBackground = true }.Start();
         }
 
-        void OnAccountClick(object param0, MouseButtonEventArgs param1) { this.GetShellContext().zz.Content = this.GetShellContext().zt[Localizer.eb(1760851905)]; }
+        void OnAccountClick(object param0, MouseButtonEventArgs param1) { this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760851905)]; }
 
         /// <summary>
-        /// Logout runs first, then the same page entry shown by OnAccountClick is reset through aet
-        /// before it is displayed, so it never appears with stale state.
+        /// Logout runs first, then the same page entry shown by OnAccountClick is reset before it is
+        /// displayed, so it never appears with stale state.
         /// </summary>
         void OnLogoutClick(object param0, MouseButtonEventArgs param1) {
             Login.Logout();
-            ((LogoutHandler)(object)this.GetShellContext().zt[Localizer.eb(1760851905)]).aet();
-            this.GetShellContext().zz.Content = this.GetShellContext().zt[Localizer.eb(1760851905)];
+            ((LogoutHandler)(object)this.GetShellContext().Pages[Localizer.eb(1760851905)]).Reset();
+            this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760851905)];
         }
 
         /// <summary>
         /// The section is given the current userId before it is shown; userId must be set before
         /// these menu clicks are useful.
         /// </summary>
-        void OnMenuItem1Click(object param0, MouseButtonEventArgs param1) { ((IPurchaseHandler)(object)this.GetShellContext().zt[Localizer.eb(1760850054)]).jp(this.userId); this.GetShellContext().zz.Content = this.GetShellContext().zt[Localizer.eb(1760850054)]; }
+        void OnMenuItem1Click(object param0, MouseButtonEventArgs param1) { ((IPurchaseHandler)(object)this.GetShellContext().Pages[Localizer.eb(1760850054)]).SetUserId(this.userId); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850054)]; }
 
-        void OnMenuItem2Click(object param0, MouseButtonEventArgs param1) { ((IItemHandler)(object)this.GetShellContext().zt[Localizer.eb(1760850071)]).ye(this.userId); this.GetShellContext().zz.Content = this.GetShellContext().zt[Localizer.eb(1760850071)]; }
+        void OnMenuItem2Click(object param0, MouseButtonEventArgs param1) { ((IItemHandler)(object)this.GetShellContext().Pages[Localizer.eb(1760850071)]).SetUserId(this.userId); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850071)]; }
 
-        void OnMenuItem4Click(object param0, MouseButtonEventArgs param1) { ((ProfileNavigator)(object)this.GetShellContext().zt[Localizer.eb(1760850096)]).aer(); this.GetShellContext().zz.Content = this.GetShellContext().zt[Localizer.eb(1760850096)]; }
+        void OnMenuItem4Click(object param0, MouseButtonEventArgs param1) { ((ProfileNavigator)(object)this.GetShellContext().Pages[Localizer.eb(1760850096)]).Reset(); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850096)]; }
 
-        void OnMenuItem3Click(object param0, MouseButtonEventArgs param1) { ((SectionNavigator)(object)this.GetShellContext().zt[Localizer.eb(1760850082)]).aen(); this.GetShellContext().zz.Content = this.GetShellContext().zt[Localizer.eb(1760850082)]; }
+        void OnMenuItem3Click(object param0, MouseButtonEventArgs param1) { ((SectionNavigator)(object)this.GetShellContext().Pages[Localizer.eb(1760850082)]).Reset(); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850082)]; }
 
         sealed partial class LoadingContext {
             public MainPage Page;
