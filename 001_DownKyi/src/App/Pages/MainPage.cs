@@ -15,8 +15,8 @@ namespace App.Pages {
         /// The shell context must be set before InitializeComponent, because click handlers and the
         /// home view read it; the home view is hosted before Load runs on it.
         /// </summary>
-        public MainPage(ShellContext param0) {
-            this.SetShellContext(param0);
+        public MainPage(ShellContext shellContext) {
+            this.SetShellContext(shellContext);
             this.InitializeComponent();
             HomeView homeView = new HomeView(SessionStore.GetSession());
             this.ContentHost.Content = homeView;
@@ -25,7 +25,7 @@ namespace App.Pages {
 
         public ShellContext GetShellContext() { return this.shellContext; }
 
-        public void SetShellContext(ShellContext param0) { this.shellContext = param0; }
+        public void SetShellContext(ShellContext shellContext) { this.shellContext = shellContext; }
 
         /// <summary>
         /// Resets every counter and colour to its placeholder before the reload starts, so values
@@ -57,15 +57,15 @@ namespace App.Pages {
             new System.Threading.Thread(loadingContext.LoadUserData) { IsBackground = true }.Start();
         }
 
-        void OnAccountClick(object param0, MouseButtonEventArgs param1) { this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760851905)]; }
+        void OnAccountClick(object sender, MouseButtonEventArgs e) { this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760851905)]; }
 
         /// <summary>
         /// Logout runs first, then the same page entry shown by OnAccountClick is reset before it is
         /// displayed, so it never appears with stale state.
         /// </summary>
-        void OnLogoutClick(object param0, MouseButtonEventArgs param1) {
+        void OnLogoutClick(object sender, MouseButtonEventArgs e) {
             Login.Logout();
-            ((LogoutHandler)(object)this.GetShellContext().Pages[Localizer.eb(1760851905)]).Reset();
+            ((LogoutHandler)this.GetShellContext().Pages[Localizer.eb(1760851905)]).Reset();
             this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760851905)];
         }
 
@@ -73,13 +73,13 @@ namespace App.Pages {
         /// The section is given the current userId before it is shown; userId must be set before
         /// these menu clicks are useful.
         /// </summary>
-        void OnMenuItem1Click(object param0, MouseButtonEventArgs param1) { ((IPurchaseHandler)(object)this.GetShellContext().Pages[Localizer.eb(1760850054)]).SetUserId(this.userId); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850054)]; }
+        void OnMenuItem1Click(object sender, MouseButtonEventArgs e) { ((IPurchaseHandler)this.GetShellContext().Pages[Localizer.eb(1760850054)]).SetUserId(this.userId); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850054)]; }
 
-        void OnMenuItem2Click(object param0, MouseButtonEventArgs param1) { ((IItemHandler)(object)this.GetShellContext().Pages[Localizer.eb(1760850071)]).SetUserId(this.userId); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850071)]; }
+        void OnMenuItem2Click(object sender, MouseButtonEventArgs e) { ((IItemHandler)this.GetShellContext().Pages[Localizer.eb(1760850071)]).SetUserId(this.userId); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850071)]; }
 
-        void OnMenuItem4Click(object param0, MouseButtonEventArgs param1) { ((ProfileNavigator)(object)this.GetShellContext().Pages[Localizer.eb(1760850096)]).Reset(); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850096)]; }
+        void OnMenuItem4Click(object sender, MouseButtonEventArgs e) { ((ProfileNavigator)this.GetShellContext().Pages[Localizer.eb(1760850096)]).Reset(); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850096)]; }
 
-        void OnMenuItem3Click(object param0, MouseButtonEventArgs param1) { ((SectionNavigator)(object)this.GetShellContext().Pages[Localizer.eb(1760850082)]).Reset(); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850082)]; }
+        void OnMenuItem3Click(object sender, MouseButtonEventArgs e) { ((SectionNavigator)this.GetShellContext().Pages[Localizer.eb(1760850082)]).Reset(); this.GetShellContext().PageFrame.Content = this.GetShellContext().Pages[Localizer.eb(1760850082)]; }
 
         sealed partial class LoadingContext {
             public MainPage Page;
