@@ -49,9 +49,9 @@ namespace App.Pages {
                         page.Stat4Text.Text = stats.Stats.Counts[3].ToString(CultureInfo.CurrentCulture);
                         page.Stat5Text.Text = stats.Stats.Counts[4].ToString(CultureInfo.CurrentCulture);
                         page.Stat6Text.Text = stats.Stats.Counts[5].ToString(CultureInfo.CurrentCulture);
-                        page.LoadingGrid.Visibility = Visibility.Visible;
+                        page.UserCardGrid.Visibility = Visibility.Visible;
                         page.ContentGrid.Visibility = Visibility.Visible;
-                        page.LoadingText.Visibility = Visibility.Visible;
+                        page.LogoutText.Visibility = Visibility.Visible;
                     });
                 } catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException) {
                     page.Dispatcher.Invoke(() => page.DetailText.Text = e.Message);

@@ -33,7 +33,7 @@ namespace App.Pages {
         /// </summary>
         public void ShowLoadingState() {
             this.ContentHost.Visibility = Visibility.Visible;
-            this.LoadingGrid.Visibility = Visibility.Hidden;
+            this.UserCardGrid.Visibility = Visibility.Hidden;
             this.ContentGrid.Visibility = Visibility.Hidden;
             this.SpinnerImage.Visibility = Visibility.Hidden;
             this.Stat1Text.Text = Localizer.eb(1760850815);
@@ -50,7 +50,7 @@ namespace App.Pages {
             this.BackgroundGrid.Background = null;
             this.HighlightTextA.Foreground = (Brush)loadingContext.Converter.ConvertFrom(Localizer.eb(1760852815));
             this.HighlightTextB.Foreground = (Brush)loadingContext.Converter.ConvertFrom(Localizer.eb(1760852815));
-            this.LoadingText.Visibility = Visibility.Hidden;
+            this.LogoutText.Visibility = Visibility.Hidden;
             // Runs on a background thread so the page stays responsive while user data is fetched;
             // IsBackground lets the process exit without waiting for it. Any UI updates from it
             // must be marshalled to the dispatcher.
